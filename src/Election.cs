@@ -18,9 +18,9 @@ namespace LanbeRia
             return candidatesNames[index];
         }
         
-        public void SetCandidateName(string values, int index)
+        public void SetCandidateName(string name, int index)
         {
-            candidatesNames[index] = values;
+            candidatesNames[index] = name;
         }
 
         public int GetCandidateVotes(int index)

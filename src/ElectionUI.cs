@@ -27,9 +27,9 @@ namespace LanbeRia
 
         // get input for names => apply to array in=> prompt for votes => apply to array //
 
-        private static string PromptForString(int value)
+        private static string PromptForString(int index)
         {
-            Console.Write("\nPlease enter candidate {0}'s name: \t", value + 1);
+            Console.Write("\nPlease enter candidate {0}'s name: \t", index + 1);
             return Console.ReadLine();
         }
 
